@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+
+namespace Final_Fantasy
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Visual styles and text rendering must be set before any window is created, so these
+            // two calls stay ahead of Application.Run.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new FormMainMenu());
+
+        }
+    }
+}
