@@ -258,7 +258,7 @@ namespace Final_Fantasy
             // reward screen.
             if (deaths == 1) {
                 int gil, exp;
-                List<string> loot = myCombat.getEncounter().getLoot(out gil, out exp);
+                List<string> loot = myCombat.getEncounter().getLoot(out exp, out gil);
                 FormVictory fVictory = new FormVictory(gil, exp, loot);
                 fVictory.ShowDialog();
                 Close();

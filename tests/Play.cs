@@ -1,0 +1,52 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+// Forms share one display and the working folder is one for the whole process.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Final_Fantasy
+{
+    /// <summary>
+    /// Test helper: runs the game from its built folder and reaches its forms' controls.
+    /// </summary>
+    static class Play
+    {
+        public static readonly string bin = Path.GetDirectoryName(new Uri(typeof(Play).Assembly.CodeBase).LocalPath);
+
+        public static void home()
+        {
+            Directory.SetCurrentDirectory(bin);
+        }
+
+        public static T control<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        public static void click(Control form, string name)
+        {
+            control<Button>(form, name).PerformClick();
+        }
+
+        /// <summary>
+        /// Runs act on the next open form of type T once the message loop is idle, e.g. a dialog.
+        /// </summary>
+        public static void answer<T>(Action<T> act) where T : Form
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is T && f.Visible)
+                    {
+                        Application.Idle -= idle;
+                        act((T)f);
+                        return;
+                    }
+            };
+            Application.Idle += idle;
+        }
+    }
+}
