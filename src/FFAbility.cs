@@ -186,9 +186,9 @@ namespace Final_Fantasy
             {
                 revive(combat, attacker);
                 FFAbility rez = new FFAbility("REZ:" + myName);
-                // The follow-up "REZ:" ability targets index party size, i.e. the first enemy
-                // slot, from the party's view.
-                return rez.executeMove(combat, isHostile, source, combat.getParty().size(), true);
+                // The follow-up "REZ:" ability targets the revived member, last in the party; from
+                // the party's view the enemies come first in the flat target index.
+                return rez.executeMove(combat, isHostile, source, combat.getEncounter().size() + combat.getParty().size() - 1, true);
             }
             else
             {

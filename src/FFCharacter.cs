@@ -63,6 +63,8 @@ namespace Final_Fantasy
         public FFCharacter(String name, int XP, int Level, int HP, int MP, int HPMax, int MPMax, int Attack, int Magic, int Defense, int Evade, int Accuracy, int Luck, List<FFAbility> moves, List<FFStatus> status, List<FFEquipment> equipment)
         {
             setName(name);
+            setXP(XP);
+            setLevel(Level);
             setHPMax(HPMax);
             setMPMax(MPMax);
             setHP(HP);
@@ -131,15 +133,15 @@ namespace Final_Fantasy
 
 
         /// <summary>
-        /// Stat index 3 is summed here for defense and index 4 for magic below; keep these indices
-        /// matched to FFEquipment's stat layout.
+        /// Stat index 4 (DEF) is summed here for defense and index 3 (MAG) for magic below, in the
+        /// order FFItem reads a component's stats.
         /// </summary>
         public new int getDefense() { return base.getDefense() + equipDefense(); }
         public int equipDefense()
         {
             int bonus = 0;
             foreach (FFEquipment e in myEquipment)
-                bonus += e.stats(3);
+                bonus += e.stats(4);
 
             return bonus;
         }
@@ -150,7 +152,7 @@ namespace Final_Fantasy
         {
             int bonus = 0;
             foreach (FFEquipment e in myEquipment)
-                bonus += e.stats(4);
+                bonus += e.stats(3);
 
             return bonus;
         }

@@ -279,10 +279,11 @@ namespace Final_Fantasy
             {
                 myInventory.Add(item);
                 myInventoryCount.Add(1);
-                // Only a new kind of item gives each active fighter a move. Reserve and disabled
-                // characters do not get it, and characters who join later do not get moves for
-                // items already held.
-                foreach (FFCharacter f in myCombatants) f.addMove(item.getName());
+                // Only a new kind of combat-usable item gives each active fighter a move; components
+                // give none. Reserve and disabled characters do not get it, and characters who join
+                // later do not get moves for items already held.
+                if (item.isCombatUsable())
+                    foreach (FFCharacter f in myCombatants) f.addMove(item.getName());
             }
         }
 

@@ -130,11 +130,11 @@ namespace Final_Fantasy
                 myParty.addCharacter(readCharacter(line, reader));
                 line = reader.ReadLine();
             }
-            // Characters after "Disabled:" are added through addCharacter like active ones.
+            // Characters after "Disabled:" go back among the disabled.
             while (!reader.EndOfStream)
             {
                 line = reader.ReadLine();
-                myParty.addCharacter(readCharacter(line, reader));
+                myParty.addDisabledCharacter(readCharacter(line, reader));
             }
         }
 

@@ -29,6 +29,7 @@ namespace Final_Fantasy
         private void InitializeComponent()
         {
             this.buttonFinish = new System.Windows.Forms.Button();
+            this.textBoxMove = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
             // buttonFinish
@@ -41,19 +42,30 @@ namespace Final_Fantasy
             this.buttonFinish.UseVisualStyleBackColor = true;
             this.buttonFinish.Click += new System.EventHandler(this.buttonFinish_Click);
             // 
+            // textBoxMove
+            // 
+            this.textBoxMove.Location = new System.Drawing.Point(66, 120);
+            this.textBoxMove.Name = "textBoxMove";
+            this.textBoxMove.Size = new System.Drawing.Size(157, 20);
+            this.textBoxMove.TabIndex = 1;
+            this.textBoxMove.Text = "Fire";
+            // 
             // FormLevelUp
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(284, 264);
+            this.Controls.Add(this.textBoxMove);
             this.Controls.Add(this.buttonFinish);
             this.Name = "FormLevelUp";
             this.Text = "FormLevelUp";
             this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         #endregion
 
         private System.Windows.Forms.Button buttonFinish;
+        private System.Windows.Forms.TextBox textBoxMove;
     }
 }

@@ -19,6 +19,7 @@ namespace Final_Fantasy
 
         private void buttonFinish_Click(object sender, EventArgs e)
         {
+            myCharacter.levelUp(textBoxMove.Text);
             this.Close();
         }
     }

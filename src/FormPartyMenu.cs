@@ -21,7 +21,6 @@ namespace Final_Fantasy
         public FormPartyMenu(FFParty party) : this()
         {
             myParty = party;
-            this.updateParty();
         }
 
         /// <summary>
@@ -163,6 +162,7 @@ namespace Final_Fantasy
 
         private void FormPartyMenu_Load(object sender, EventArgs e)
         {
+            this.updateParty();
             FFMusic.play(myParty.location());
         }
 

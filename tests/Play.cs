@@ -20,6 +20,36 @@ namespace Final_Fantasy
             Directory.SetCurrentDirectory(bin);
         }
 
+        public static FFParty party(params string[] names)
+        {
+            FFParty party = new FFParty();
+            foreach (string name in names)
+                party.addCharacter(new FFCharacter(name, "Sword"));
+            return party;
+        }
+
+        public static FFEncounter encounter(params string[] names)
+        {
+            FFEncounter encounter = new FFEncounter();
+            foreach (string name in names)
+                encounter.addEnemy(new FFEnemy(name));
+            return encounter;
+        }
+
+        /// <summary>
+        /// Picks a move type row, the move whose row ends in name, and a flat target, then uses it.
+        /// </summary>
+        public static void use(FormCombat combat, int type, string name, int target)
+        {
+            control<ListBox>(combat, "listBoxMoveTypes").SelectedIndex = type;
+            ListBox moves = control<ListBox>(combat, "listBoxMoves");
+            for (int i = 0; i < moves.Items.Count; i++)
+                if (moves.Items[i].ToString().EndsWith(name))
+                    moves.SelectedIndex = i;
+            control<ListBox>(combat, "listBoxTarget").SelectedIndex = target;
+            click(combat, "buttonMove");
+        }
+
         public static T control<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
