@@ -20,7 +20,7 @@ namespace Final_Fantasy
             FFEncounter encounter = Play.encounter("Goblin", "Goblin");
             FFCombat fight = new FFCombat(party, encounter);
             fight.killEnemy(0);
-            encounter.getEnemy(0).setHP(0);
+            encounter.getEnemy(0).setHP(1);
             string shown = null;
             Play.answer<FormVictory>(f =>
             {
@@ -29,8 +29,10 @@ namespace Final_Fantasy
                 Play.click(f, "buttonVictory");
             });
             FormCombat combat = new FormCombat(fight);
-            combat.ShowDialog();
+            combat.Show();
+            Play.use(combat, 0, "Attack", 0);
 
+            Assert.False(combat.Visible);
             Assert.Equal("Gil: 60 XP: 8 2", shown);
             Assert.Equal(60, party.gil());
             Assert.Equal(8, party.getCharacter(0).getXP());
@@ -198,6 +200,190 @@ namespace Final_Fantasy
             FormPartyMenu menu = new FormPartyMenu(new FFParty());
             menu.ShowDialog();
             Assert.False(menu.Visible);
+        }
+
+        [Fact]
+        public void newCharacterJoinsTheNextPanel()
+        {
+            FFParty party = Play.party("Cloud");
+            FormPartyMenu menu = new FormPartyMenu(party);
+            menu.Show();
+            Play.answer<FormNewCharacter>(f =>
+            {
+                Play.control<TextBox>(f, "textBoxName").Text = "Tifa";
+                Play.click(f, "buttonFinishCharacter");
+            });
+            Play.click(menu, "buttonCharacter");
+
+            Assert.Equal(2, party.size());
+            Assert.True(Play.control<Panel>(menu, "panelB").Visible);
+            Assert.Equal("Tifa", Play.control<Button>(menu, "buttonChar2").Text);
+            menu.Close();
+        }
+
+        [Fact]
+        public void memberStatsShowLevelXpAndEquipmentBonuses()
+        {
+            FFParty party = Play.party("Cloud");
+            party.getCharacter(0).giveXP(7);
+            party.getCharacter(0).equipment(0).upgrade(new FFItem("Flame Crystal"));
+            FormPartyMenu menu = new FormPartyMenu(party);
+            menu.Show();
+            string shown = null;
+            Play.answer<FormCharacter>(f =>
+            {
+                shown = string.Join(" ", new[] { "labelLVL", "labelXP", "labelToLevel", "labelATK", "labelDEF", "labelMAG",
+                    "labelACC", "labelEVA", "labelLCK" }.Select(n => Play.control<Label>(f, n).Text));
+                f.Close();
+            });
+            Play.click(menu, "buttonChar1");
+            menu.Close();
+
+            Assert.Equal("1 7 / 10 10 10 12 10 10 10", shown);
+        }
+
+        [Fact]
+        public void locationMovesToAnExistingRegionOnly()
+        {
+            FFParty party = Play.party("Cloud");
+            FormPartyMenu menu = new FormPartyMenu(party);
+            menu.Show();
+            TextBox location = Play.control<TextBox>(menu, "textBoxLocation");
+            location.Text = "nowhere";
+            Play.click(menu, "buttonLocation");
+            Assert.Equal("town", party.location());
+
+            location.Text = "forest";
+            Play.click(menu, "buttonLocation");
+            menu.Close();
+
+            Assert.Equal("forest", party.location());
+            FFEncounter encounter = new FFEncounter(party.location());
+            Assert.True(encounter.getEnemy(0).getName() == "Bomb" || encounter.size() == 3);
+        }
+
+        [Fact]
+        public void combatMovesChangeHpMpAndItems()
+        {
+            FFParty party = Play.party("Cloud");
+            party.getCharacter(0).addMove("Fire");
+            party.addItem(new FFItem("Potion"));
+            party.addItem(new FFItem("Potion"));
+            party.getCharacter(0).setHP(20);
+            FFEncounter encounter = Play.encounter("Skeleton", "Skeleton");
+            FormCombat combat = new FormCombat(new FFCombat(party, encounter));
+            combat.Show();
+            ListBox log = Play.control<ListBox>(combat, "listBoxLog");
+
+            Play.use(combat, 0, "Attack", 0);
+            Assert.True(encounter.getEnemy(0).getHP() < 40);
+            Assert.StartsWith("Cloud's Attack hits Skeleton for", log.Items[log.Items.Count - 1].ToString());
+
+            Play.use(combat, 1, "Fire", 1);
+            Assert.Equal(6, party.getCharacter(0).getMP());
+            Assert.True(encounter.getEnemy(1).getHP() < 40);
+
+            Play.control<ListBox>(combat, "listBoxMoveTypes").SelectedIndex = 6;
+            Assert.Equal("2: Potion", Play.control<ListBox>(combat, "listBoxMoves").Items[0]);
+            Play.use(combat, 6, "Potion", 2);
+            Assert.Equal(70, party.getCharacter(0).getHP());
+            Assert.Equal(1, party.inventoryCount("Potion"));
+
+            int lines = log.Items.Count;
+            Play.click(combat, "buttonEnemyA");
+            Assert.Contains("Skeleton's Attack", log.Items[lines].ToString());
+            combat.Close();
+        }
+
+        [Fact]
+        public void combatSwapsSlotsRunsReturnsAndReordersTurns()
+        {
+            FFParty party = Play.party("Cloud", "Tifa");
+            FFCombat fight = new FFCombat(party, Play.encounter("Goblin"));
+            FormCombat combat = new FormCombat(fight);
+            combat.Show();
+
+            Play.control<ComboBox>(combat, "comboBoxCharSelectA").SelectedIndex = 1;
+            Assert.Equal("Tifa", party.getCharacter(0).getName());
+
+            Play.click(combat, "buttonRunA");
+            Assert.Equal(new[] { 1, 1 }, new[] { party.size(), party.reserveSize() });
+            Assert.Equal(2, fight.turnOrder().size());
+            Play.control<ListBox>(combat, "listBoxReserve").SelectedIndex = 0;
+            Play.click(combat, "buttonReturn");
+            Assert.Equal("Tifa", party.getCharacter(1).getName());
+            Assert.Equal(3, fight.turnOrder().size());
+
+            ListBox turns = Play.control<ListBox>(combat, "listBoxTurn");
+            string second = fight.turnOrder().get(1);
+            turns.SelectedIndex = 1;
+            Play.click(combat, "buttonTurnUp");
+            Assert.Equal(second, fight.turnOrder().get(0));
+            Assert.Equal(0, turns.SelectedIndex);
+            Play.click(combat, "buttonTurnDown");
+            Assert.Equal(second, fight.turnOrder().get(1));
+            combat.Close();
+        }
+
+        [Fact]
+        public void defeatWithoutReservesEndsTheGame()
+        {
+            FFParty party = Play.party("Cloud");
+            party.getCharacter(0).setHP(1);
+            bool over = false;
+            Play.answer<FormPartyMenu>(menu => Play.click(menu, "buttonCombat"));
+            Play.answer<FormCombat>(combat => Play.click(combat, "buttonEnemyA"));
+            Play.answer<FormGameOver>(f =>
+            {
+                over = true;
+                Play.click(f, "buttonGameOver");
+            });
+            FormPartyMenu partyMenu = new FormPartyMenu(party);
+            partyMenu.ShowDialog();
+
+            Assert.True(over);
+            Assert.False(partyMenu.Visible);
+            Assert.Equal(1, party.disabledSize());
+        }
+
+        [Fact]
+        public void defeatWithReservesBringsThemIn()
+        {
+            FFParty party = Play.party("Cloud");
+            party.getCharacter(0).setHP(1);
+            party.addReserveCharacter(new FFCharacter("Tifa", "Sword"));
+            bool over = false;
+            Play.answer<FormGameOver>(f =>
+            {
+                over = true;
+                f.Close();
+            });
+            FormCombat combat = new FormCombat(new FFCombat(party, Play.encounter("Goblin")));
+            combat.Show();
+            Play.click(combat, "buttonEnemyA");
+
+            Assert.False(over);
+            Assert.False(combat.Visible);
+            Assert.Equal("Tifa", party.getCharacter(0).getName());
+            Assert.Equal(0, party.reserveSize());
+        }
+
+        [Fact]
+        public void innRestoresActiveMembersWithTheirEquipment()
+        {
+            FFEquipment[] gear = { new FFEquipment(0, "Sword", new int[] { 40, 4, 0, 0, 0, 0, 0, 0 }, null) };
+            FFCharacter cloud = new FFCharacter("Cloud", 0, 1, 3, 0, 100, 10, 10, 10, 10, 10, 10, 10,
+                new List<FFAbility>(), new List<FFStatus> { new FFStatus("Poison") }, new List<FFEquipment>(gear));
+            FFParty party = Play.party("Tifa");
+            party.addCharacter(cloud);
+            party.kill(0);
+            FormPartyMenu menu = new FormPartyMenu(party);
+            menu.Show();
+            Play.click(menu, "buttonInn");
+            menu.Close();
+
+            Assert.Equal(new[] { 140, 14, 0 }, new[] { cloud.getHP(), cloud.getMP(), cloud.getStatus().Count });
+            Assert.Equal(0, party.getDisabledCharacter(0).getHP());
         }
     }
 }

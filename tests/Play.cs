@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -15,9 +16,43 @@ namespace Final_Fantasy
     {
         public static readonly string bin = Path.GetDirectoryName(new Uri(typeof(Play).Assembly.CodeBase).LocalPath);
 
+        private static List<EventHandler> answers = new List<EventHandler>();
+
+        /// <summary>
+        /// Goes back to the built folder and drops answers that an earlier test left waiting.
+        /// </summary>
         public static void home()
         {
             Directory.SetCurrentDirectory(bin);
+            foreach (EventHandler idle in answers)
+                Application.Idle -= idle;
+            answers.Clear();
+        }
+
+        /// <summary>
+        /// Moves to a new working folder holding a copy of the game's data files, for tests that
+        /// add their own sections or music.
+        /// </summary>
+        public static string away()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "ff-tests-" + Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            foreach (string file in Directory.GetFiles(bin, "FFF*.txt"))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+            Directory.SetCurrentDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>
+        /// A member with the given stats and no equipment.
+        /// </summary>
+        public static FFCharacter hero(string name, int accuracy, int luck, params string[] statuses)
+        {
+            List<FFStatus> status = new List<FFStatus>();
+            foreach (string s in statuses)
+                status.Add(new FFStatus(s, 1));
+            return new FFCharacter(name, 0, 1, 100, 10, 100, 10, 10, 10, 10, 0, accuracy, luck,
+                new List<FFAbility>(), status, new List<FFEquipment>());
         }
 
         public static FFParty party(params string[] names)
@@ -72,10 +107,11 @@ namespace Final_Fantasy
                     if (f is T && f.Visible)
                     {
                         Application.Idle -= idle;
-                        act((T)f);
+                        f.BeginInvoke(act, f);
                         return;
                     }
             };
+            answers.Add(idle);
             Application.Idle += idle;
         }
     }
