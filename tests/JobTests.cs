@@ -267,10 +267,12 @@ namespace Final_Fantasy
         {
             FFParty party = Play.party("Cloud");
             party.getCharacter(0).addMove("Fire");
+            party.getCharacter(0).levelUp("Venom");
+            party.getCharacter(0).levelUp("Cleanse");
             party.addItem(new FFItem("Potion"));
             party.addItem(new FFItem("Potion"));
             party.getCharacter(0).setHP(20);
-            FFEncounter encounter = Play.encounter("Skeleton", "Skeleton");
+            FFEncounter encounter = Play.encounter("Skeleton", "Skeleton", "Bomb");
             FormCombat combat = new FormCombat(new FFCombat(party, encounter));
             combat.Show();
             ListBox log = Play.control<ListBox>(combat, "listBoxLog");
@@ -278,14 +280,24 @@ namespace Final_Fantasy
             Play.use(combat, 0, "Attack", 0);
             Assert.True(encounter.getEnemy(0).getHP() < 40);
             Assert.StartsWith("Cloud's Attack hits Skeleton for", log.Items[log.Items.Count - 1].ToString());
+            Play.use(combat, 0, "Attack", 2);
+            Assert.True(encounter.getEnemy(2).getHP() < 50);
 
             Play.use(combat, 1, "Fire", 1);
             Assert.Equal(6, party.getCharacter(0).getMP());
             Assert.True(encounter.getEnemy(1).getHP() < 40);
 
+            ListBox status = Play.control<ListBox>(combat, "listBoxStatusEA");
+            Play.use(combat, 1, "Venom", 0);
+            Assert.True(encounter.getEnemy(0).hasStatus("Poison"));
+            Assert.Equal(new object[] { "Poison" }, status.Items.Cast<object>());
+            Play.use(combat, 2, "Cleanse", 0);
+            Assert.False(encounter.getEnemy(0).hasStatus("Poison"));
+            Assert.Empty(status.Items);
+
             Play.control<ListBox>(combat, "listBoxMoveTypes").SelectedIndex = 6;
             Assert.Equal("2: Potion", Play.control<ListBox>(combat, "listBoxMoves").Items[0]);
-            Play.use(combat, 6, "Potion", 2);
+            Play.use(combat, 6, "Potion", 3);
             Assert.Equal(70, party.getCharacter(0).getHP());
             Assert.Equal(1, party.inventoryCount("Potion"));
 
