@@ -26,6 +26,7 @@ namespace Final_Fantasy
         private double variance = 0.1;//damage variance
         private bool setDamage, resurrect;
         private List<FFStatus> statusInflict, statusHeal;
+        private static Random rand = new Random();//one generator, so close rolls differ
 
         public FFAbility(string name)
         {
@@ -148,7 +149,7 @@ namespace Final_Fantasy
             {
                 // Poison and regen each move HP by a tenth of max, e.g. 100 max HP gives 10 per
                 // turn, truncated toward zero.
-                combat.log(attacker.getName() + " takes " + (-attacker.getHPMax() / 10) + " damage from poison!");
+                combat.log(attacker.getName() + " takes " + (attacker.getHPMax() / 10) + " damage from poison!");
                 attacker.changeHP(-attacker.getHPMax() / 10);
             }
 
@@ -158,9 +159,9 @@ namespace Final_Fantasy
                 attacker.changeHP(attacker.getHPMax() / 10);
             }
 
-            //Check for doom/numb/slow-numb countdowns
-            if (!ignoreStatus)
-                countDownStatus(attacker, combat, isHostile, source);
+            //Check for doom/numb/slow-numb countdowns; a combatant whose time is up does no more
+            if (!ignoreStatus && countDownStatus(attacker, combat, isHostile, source))
+                return false;
 
             //Status effects that affect control of the attacker
             if (!ignoreStatus && controllingStatusEffects(attacker, combat, isHostile, source))
@@ -171,8 +172,8 @@ namespace Final_Fantasy
             if (!ignoreStatus && lockedOut(attacker, combat))
                 return false;//Skip the rest, but don't execute the skip function
 
-            //Check if attacker has enough MP
-            if (mpCost > attacker.getMP())
+            //Check if attacker has enough MP; bounces, repeats and follow-ups were paid for already
+            if (!ignoreStatus && mpCost > attacker.getMP())
             {
                 combat.log("Not enough MP.");
                 return false;
@@ -205,16 +206,16 @@ namespace Final_Fantasy
 
                     if (isHostile)
                     { //Invert everything so that it gets reflected to the enemy
-                        // Bounced hostile spells go to a random enemy, or to a random party member
-                        // when the original target was at or past the last party index.
-                        if (target < combat.getParty().size() - 1)  //Avoid Party Mebers
+                        // Bounced hostile spells go back to a random enemy when the original target
+                        // was a party member, or to a random party member when it was an enemy.
+                        if (target < combat.getParty().size())  //Avoid Party Mebers
                             return executeMove(combat, true, source, combat.getParty().size() + rndEncounter, true);
                         else
                             return executeMove(combat, true, source, rndParty, true);
                     }
                     else
                     {
-                        if (target < combat.getEncounter().size() - 1)
+                        if (target < combat.getEncounter().size())
                             return executeMove(combat, false, source, combat.getEncounter().size() + rndParty, true);
                         else
                             return executeMove(combat, false, source, rndEncounter, true);
@@ -262,7 +263,7 @@ namespace Final_Fantasy
             }
         }
 
-        private void countDownStatus(FFCombatant attacker, FFCombat combat, bool isHostile, int source)
+        private bool countDownStatus(FFCombatant attacker, FFCombat combat, bool isHostile, int source)
         {
             if (attacker.hasStatus("Doom") || attacker.hasStatus("Slow-Numb"))
             {
@@ -284,7 +285,7 @@ namespace Final_Fantasy
                             else
                                 combat.killParty(source);
 
-                            return;
+                            return true;
                         }
                     }
 
@@ -301,17 +302,19 @@ namespace Final_Fantasy
                             else
                                 combat.getParty().getCharacter(source).addStatus(new FFStatus("Stone"));
 
-                            return;
+                            return false;
                         }
                     }
                 }
             }
+            return false;
         }
 
         private void revive(FFCombat combat, FFCombatant reviver)
         {
             FormRevive fr = new FormRevive(reviver, combat);
             fr.ShowDialog();
+            fr.Dispose();
         }
 
         private void inflictStatus(FFStatus s, FFCombatant defender, FFCombat combat)
@@ -451,8 +454,6 @@ namespace Final_Fantasy
 
         private int getResult(FFCombatant source, FFCombatant target)
         {
-            Random rand = new Random();
-
             // Hit chance is a percentage, e.g. accuracy 10 + 100 - evade 10 = 100 always hits;
             // Blind removes 80.
             int hit = source.getAccuracy() + accuracy - target.getEvade();
@@ -512,13 +513,12 @@ namespace Final_Fantasy
 
                 if (isHostile)  //hit a random player
                 {
-                    // Next(size - 1) never picks the last index, and throws when size is 0.
-                    victim = rand.Next(combat.getParty().size() - 1);
+                    victim = rand.Next(combat.getParty().size());
                     a.executeMove(combat, true, source, victim, true); //Attack ignore status
                 }
                 else
                 {
-                    victim = rand.Next(combat.getEncounter().size() - 1);
+                    victim = rand.Next(combat.getEncounter().size());
                     a.executeMove(combat, false, source, victim, true);
                 }
 
@@ -534,13 +534,13 @@ namespace Final_Fantasy
 
                 if (isHostile)
                 {
-                    victim = rand.Next(combat.getEncounter().size() - 1);//hit a random opposition
-                    a.executeMove(combat, false, source, victim, true); //Attack ignore status
+                    victim = rand.Next(combat.getEncounter().size());//hit a random ally
+                    a.executeMove(combat, true, source, combat.getParty().size() + victim, true); //Attack ignore status
                 }
                 else
                 {
-                    victim = rand.Next(combat.getParty().size() - 1);
-                    a.executeMove(combat, true, source, victim, true);
+                    victim = rand.Next(combat.getParty().size());
+                    a.executeMove(combat, false, source, combat.getEncounter().size() + victim, true);
                 }
 
                 return true;
@@ -551,8 +551,8 @@ namespace Final_Fantasy
                 combat.log(attacker.getName() + " is confused!");
                 FFAbility a = new FFAbility("Attack");
                 Random rand = new Random();
-                int victim = rand.Next(combat.getParty().size() + combat.getEncounter().size() - 1);
-                a.executeMove(combat, false, source, victim, true); //Attack ignore status
+                int victim = rand.Next(combat.getParty().size() + combat.getEncounter().size());
+                a.executeMove(combat, isHostile, source, victim, true); //Attack ignore status
 
                 return true;
             }

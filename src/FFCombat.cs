@@ -232,16 +232,16 @@ namespace Final_Fantasy
             for (; i < myParty.size(); i++) {
                 if (myParty.getCharacter(i).getHP() > myParty.getCharacter(i).getHPMax())
                     myParty.getCharacter(i).setHP(myParty.getCharacter(i).getHPMax());
-                if (myParty.getCharacter(i).getMP() > myParty.getCharacter(i).getHPMax())
-                    myParty.getCharacter(i).setMP(myParty.getCharacter(i).getHPMax());
+                if (myParty.getCharacter(i).getMP() > myParty.getCharacter(i).getMPMax())
+                    myParty.getCharacter(i).setMP(myParty.getCharacter(i).getMPMax());
             }
             i = 0;
             for (; i < myEncounter.size(); i++)
             {
                 if (myEncounter.getEnemy(i).getHP() > myEncounter.getEnemy(i).getHPMax())
                     myEncounter.getEnemy(i).setHP(myEncounter.getEnemy(i).getHPMax());
-                if (myEncounter.getEnemy(i).getMP() > myEncounter.getEnemy(i).getHPMax())
-                    myEncounter.getEnemy(i).setMP(myEncounter.getEnemy(i).getHPMax());
+                if (myEncounter.getEnemy(i).getMP() > myEncounter.getEnemy(i).getMPMax())
+                    myEncounter.getEnemy(i).setMP(myEncounter.getEnemy(i).getMPMax());
             }
         }
     }

@@ -7,6 +7,7 @@ namespace Final_Fantasy
     public class FFEnemy : FFCombatant
     {
         private string myLoot;
+        private static Random rand = new Random();//one generator, so close calls differ
         /*
          * Class for enemy combatants.  FFEnemies are read from file and move
          * between rounds depending on what their award function does
@@ -40,11 +41,15 @@ namespace Final_Fantasy
 
             string ln;
 
-            // Scans until the header name matches; if no header matches, ReadLine returns null
-            // forever and this loop never ends.
+            // Scans until the header name matches; a name with no header is an error.
             do
             {
                 ln = file.ReadLine();
+                if (ln == null)
+                {
+                    file.Close();
+                    throw new ArgumentException("FFFEnemies.txt has no enemy " + name);
+                }
                 if (ln != null && ln.Length > 0 && ln[0] == '[')
                 {
                     // Strips the surrounding brackets, e.g. "[Goblin]" becomes "Goblin".
@@ -121,6 +126,7 @@ namespace Final_Fantasy
                 }
                 ln = file.ReadLine();
             }
+            file.Close();
 
             // HP and MP start full, taken from the max values read above.
             setHP(getHPMax());  //Heal so these don't suck.
@@ -134,9 +140,6 @@ namespace Final_Fantasy
 
         public FFAbility nextMove(FFCombat combat, out int target)
         {
-            // A new Random per call is seeded from the clock, so calls close together can return
-            // the same target.
-            Random rand = new Random();
             switch (getName())
             {
                 case "foo": //Do custom behavior here for particular names

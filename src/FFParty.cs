@@ -293,11 +293,12 @@ namespace Final_Fantasy
         /// <param name="item"> The item to remove. </param>
         public void useItem(FFItem item)
         {
-            // If no name matches, index stays 0 and the first item's count is reduced instead.
-            // When several entries share a name, the last match is used.
-            int index = 0;
+            // If no name matches, nothing is used. When several entries share a name, the last
+            // match is used.
+            int index = -1;
             for (int i = 0; i < myInventory.Count; i++)
                 if (myInventory[i].getName().Equals(item.getName())) index = i;
+            if (index == -1) return;
             myInventoryCount[index] -= 1;
             // When the count reaches zero, the item and its count are removed together so the two
             // lists stay in step, and the matching move is then taken from every active fighter.
@@ -308,11 +309,11 @@ namespace Final_Fantasy
                 foreach (FFCharacter c in myCombatants)
                 {
                     // The move count is read again on every pass, so removing an entry does not
-                    // overrun the list. The entry that shifts into slot i is skipped, though, so
-                    // two adjacent moves with the same name leave one behind.
+                    // overrun the list, and i steps back so the entry that shifts into slot i is
+                    // checked too.
                     for (int i = 0; i < c.getMoves().Count; i++)
                     {
-                        if (c.getMoves()[i].getName().Equals(item.getName())) c.getMoves().RemoveAt(i);
+                        if (c.getMoves()[i].getName().Equals(item.getName())) c.getMoves().RemoveAt(i--);
                     }
                 }
             }  
@@ -345,9 +346,14 @@ namespace Final_Fantasy
         /// <param name="quantity"> The amount of the item to add. </param>
         public void addItemStack(string itemName, int quantity)
         {
-            // Unlike addItem, this does not merge with an existing entry, does not apply
-            // INVENTORY_MAX, and gives no moves to the fighters. A name already in the inventory
-            // therefore ends up with a second entry.
+            // Like addItem, a name already in the inventory adds to that entry. Unlike addItem,
+            // this does not apply INVENTORY_MAX and gives no moves to the fighters.
+            int index = inventoryIndex(new FFItem(itemName));
+            if (index != -1)
+            {
+                myInventoryCount[index] += quantity;
+                return;
+            }
             myInventory.Add(new FFItem(itemName));
             myInventoryCount.Add(quantity);
         }

@@ -31,10 +31,12 @@ namespace Final_Fantasy
                 }
             }
 
-            // The reader is never rewound, so a later call on the same instance only finds
-            // sections further down the file.
+            // The file is closed once a section is read, so each reader reads one section.
             if (myReader.EndOfStream)
+            {
+                myReader.Close();
                 return null;
+            }
 
             List<string> returnList = new List<string>();
             line = myReader.ReadLine();
@@ -43,6 +45,7 @@ namespace Final_Fantasy
                 returnList.Add(line);
                 line = myReader.ReadLine();
             }
+            myReader.Close();
             return returnList;
         }
     }

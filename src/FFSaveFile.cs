@@ -163,7 +163,7 @@ namespace Final_Fantasy
             }
 
             string equip = reader.ReadLine();
-            // Type is never read back, so every loaded piece gets type 0.
+            // Pieces are saved in slot order, so each one's type is its place in the block.
             int type = 0;
 
             List <FFEquipment> equips = new List<FFEquipment>();
@@ -176,7 +176,7 @@ namespace Final_Fantasy
                 for (int i = 0; i < stats.Length; i++)
                     stats[i] = Convert.ToInt32(reader.ReadLine());
                 expanded = reader.ReadLine();
-                equips.Add(new FFEquipment(type, equip, stats, expanded));
+                equips.Add(new FFEquipment(type++, equip, stats, expanded));
                 equip = reader.ReadLine();
             }
 

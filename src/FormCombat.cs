@@ -353,8 +353,8 @@ namespace Final_Fantasy
             }
             if (listBoxTarget.Items.Count > 0) listBoxTarget.SetSelected(0, true);
             listBoxTarget.Update();
-            // The ability button stays disabled until a move row is picked again.
-            buttonMove.Enabled = false;
+            // The ability button is ready when a move row is selected.
+            buttonMove.Enabled = listBoxMoves.SelectedIndex != -1;
         }
 
         private void updateStatusEffects()
@@ -437,16 +437,19 @@ namespace Final_Fantasy
         }
 
         private void radioButtonCharacterB_CheckedChanged(object sender, EventArgs e) {
+            if (!radioButtonCharacterB.Checked) return;
             source = 1;
             resetMoveMenus();
         }
 
         private void radioButtonCharacterC_CheckedChanged(object sender, EventArgs e) {
+            if (!radioButtonCharacterC.Checked) return;
             source = 2;
             resetMoveMenus();
         }
 
         private void radioButtonCharacterD_CheckedChanged(object sender, EventArgs e) {
+            if (!radioButtonCharacterD.Checked) return;
             source = 3;
             resetMoveMenus();
         }

@@ -51,11 +51,13 @@ namespace Final_Fantasy
 		private void listBoxCharacter_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			showEquipment();
+			listBoxEquipment.SelectedIndex = 0;
 		}
 
 		// Corresponds stats list based on chosen equipment
 		private void listBoxEquipment_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			if (listBoxEquipment.SelectedIndex == -1) return;
 			showEquipmentStats();
 			showComponents();
 		}

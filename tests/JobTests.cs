@@ -123,7 +123,7 @@ namespace Final_Fantasy
         [Fact]
         public void equipmentUpgradesUseComponentsAndRenameWhenCapped()
         {
-            FFParty party = Play.party("Barret");
+            FFParty party = Play.party("Barret", "Tifa");
             party.addItem(new FFItem("Iron Shard"));
             party.addItem(new FFItem("Iron Shard"));
             party.addItem(new FFItem("Flame Crystal"));
@@ -142,12 +142,14 @@ namespace Final_Fantasy
                 }
                 offered.Add(Play.control<ListBox>(f, "listBoxEquipment").Items[0].ToString());
                 offered.Add(Play.control<Label>(f, "labelMAG").Text);
+                Play.control<ListBox>(f, "listBoxCharacter").SelectedIndex = 1;
+                offered.Add(Play.control<Label>(f, "labelMAG").Text);
                 Play.click(f, "buttonDone");
             });
             Play.click(menu, "buttonEquipment");
             menu.Close();
 
-            Assert.Equal(new[] { "2: Iron Shard", "1: Iron Shard", "1: Flame Crystal", "Iron Sword", "MAG: 4" }, offered);
+            Assert.Equal(new[] { "2: Iron Shard", "1: Iron Shard", "1: Flame Crystal", "Iron Sword", "MAG: 4", "MAG: 0" }, offered);
             FFCharacter c = party.getCharacter(0);
             Assert.Equal(new[] { 12, 14, 12 }, new[] { c.getAttack(), c.getMagic(), c.getDefense() });
             Assert.Equal("Flame Edge", c.equipment(0).special());
@@ -334,6 +336,11 @@ namespace Final_Fantasy
             Assert.Equal(0, turns.SelectedIndex);
             Play.click(combat, "buttonTurnDown");
             Assert.Equal(second, fight.turnOrder().get(1));
+
+            Play.control<RadioButton>(combat, "radioButtonCharacterB").PerformClick();
+            Play.click(combat, "buttonRunB");
+            Play.click(combat, "buttonEnemyA");
+            Assert.StartsWith("Goblin's Attack", fight.getLog().Last());
             combat.Close();
         }
 

@@ -76,9 +76,6 @@ namespace Final_Fantasy
         /// </summary>
         public static void use(FormCombat combat, int type, string name, int target)
         {
-            // The ability button waits for a move row to be picked again, as a player would by
-            // leaving the type and coming back.
-            control<ListBox>(combat, "listBoxMoveTypes").SelectedIndex = -1;
             control<ListBox>(combat, "listBoxMoveTypes").SelectedIndex = type;
             ListBox moves = control<ListBox>(combat, "listBoxMoves");
             for (int i = 0; i < moves.Items.Count; i++)

@@ -100,7 +100,7 @@ namespace Final_Fantasy
         [Fact]
         public void doomAndSlowNumbCountDownToDeathAndStone()
         {
-            hit("Strike", "Doom");
+            Assert.Equal(0, hit("Strike", "Doom"));
             Assert.Equal(0, party.size());
             Assert.True(party.getDisabledCharacter(0).hasStatus("Dead"));
             Assert.Contains("Hero's time is up!", combat.getLog());
@@ -119,6 +119,22 @@ namespace Final_Fantasy
             Assert.Contains("Hero is asleep.", combat.getLog());
             Assert.Equal(0, hit("Strike", "Stone"));
             Assert.Contains("Hero is a statue, unable to move!", combat.getLog());
+        }
+
+        [Fact]
+        public void charmedAndConfusedCombatantsAttackAsThemselves()
+        {
+            hit("Strike", "Charm");
+            Assert.StartsWith("Hero's Attack hits Hero", combat.getLog()[combat.getLog().Count - 1]);
+
+            encounter.getEnemy(0).addStatus(new FFStatus("Charm"));
+            combat.move(0);
+            Assert.StartsWith("Dummy's Attack hits Dummy", combat.getLog()[combat.getLog().Count - 1]);
+
+            encounter.getEnemy(0).clearStatus("Charm");
+            encounter.getEnemy(0).addStatus(new FFStatus("Confuse"));
+            combat.move(0);
+            Assert.StartsWith("Dummy's Attack hits", combat.getLog()[combat.getLog().Count - 1]);
         }
 
         [Fact]
@@ -148,6 +164,16 @@ namespace Final_Fantasy
             Assert.Equal(500, encounter.getEnemy(0).getHP());
             Assert.Equal(90, party.getCharacter(0).getHP());
             Assert.False(encounter.getEnemy(0).hasStatus("Reflect"));
+
+            encounter.getEnemy(1).addStatus(new FFStatus("Reflect", 1));
+            new FFAbility("Bolt").executeMove(combat, false, 0, 1);
+            Assert.Equal(80, party.getCharacter(0).getHP());
+
+            party.getCharacter(0).addStatus(new FFStatus("Reflect", 1));
+            encounter.getEnemy(0).setMP(4);
+            new FFAbility("Bolt").executeMove(combat, true, 0, 0);
+            Assert.Equal(80, party.getCharacter(0).getHP());
+            Assert.Equal(990, encounter.getEnemy(0).getHP() + encounter.getEnemy(1).getHP());
         }
 
         [Fact]
@@ -176,6 +202,11 @@ namespace Final_Fantasy
             Assert.Equal("Dummy:2", turns.get(2));
             Assert.Contains("Dummy:1", new[] { turns.get(0), turns.get(1) });
             Assert.Contains("Hero", new[] { turns.get(0), turns.get(1) });
+
+            party.getCharacter(0).setMP(50);
+            encounter.getEnemy(0).setMP(50);
+            combat.takeTurn(0);
+            Assert.Equal(new[] { 10, 0 }, new[] { party.getCharacter(0).getMP(), encounter.getEnemy(0).getMP() });
         }
 
         [Fact]
@@ -209,6 +240,12 @@ namespace Final_Fantasy
                 party.useItem(new FFItem("Potion"));
             Assert.Equal(-1, party.inventoryCount("Potion"));
             Assert.Single(party.getCharacter(0).getMoves());
+
+            party.addItem(new FFItem("Potion"));
+            party.useItem(new FFItem("Iron Shard"));
+            party.addItemStack("Potion", 3);
+            Assert.Equal(4, party.inventoryCount("Potion"));
+            Assert.Single(party.inventory());
         }
 
         [Fact]
