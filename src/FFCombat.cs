@@ -61,7 +61,8 @@ namespace Final_Fantasy
         {
             // Enemies are checked before the party. A combatant at 0 HP or below with Auto-Life
             // loses that status, is set to 1 HP and gets Arise cast on it; any other is removed
-            // from the fight and from the turn order.
+            // from the fight and from the turn order, and the next one, shifted into its place, is
+            // checked too.
             int i2 = 0;
             FFAbility raise;
             
@@ -79,7 +80,7 @@ namespace Final_Fantasy
                     }
                     else
                     {
-                        this.killEnemy(i2);    
+                        this.killEnemy(i2--);    
                     }
                 }
             }
@@ -98,7 +99,7 @@ namespace Final_Fantasy
                     }
                     else
                     {
-                        this.killParty(i2);
+                        this.killParty(i2--);
                     }
                 }
             }

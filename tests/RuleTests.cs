@@ -217,6 +217,11 @@ namespace Final_Fantasy
             combat.getEncounter().getEnemy(0).addStatus(new FFStatus("Stone"));
             Assert.Equal(1, combat.checkDeaths());
 
+            combat = new FFCombat(Play.party("Hero"), Play.encounter("Goblin", "Goblin"));
+            combat.getEncounter().getEnemy(0).setHP(0);
+            combat.getEncounter().getEnemy(1).setHP(0);
+            Assert.Equal(1, combat.checkDeaths());
+
             combat = new FFCombat(Play.party("Hero"), Play.encounter("Dummy"));
             combat.getParty().getCharacter(0).addStatus(new FFStatus("Stone"));
             Assert.Equal(2, combat.checkDeaths());
