@@ -293,11 +293,8 @@ namespace Final_Fantasy
         /// <param name="item"> The item to remove. </param>
         public void useItem(FFItem item)
         {
-            // If no name matches, nothing is used. When several entries share a name, the last
-            // match is used.
-            int index = -1;
-            for (int i = 0; i < myInventory.Count; i++)
-                if (myInventory[i].getName().Equals(item.getName())) index = i;
+            // If no name matches, nothing is used.
+            int index = inventoryIndex(item);
             if (index == -1) return;
             myInventoryCount[index] -= 1;
             // When the count reaches zero, the item and its count are removed together so the two
@@ -348,13 +345,14 @@ namespace Final_Fantasy
         {
             // Like addItem, a name already in the inventory adds to that entry. Unlike addItem,
             // this does not apply INVENTORY_MAX and gives no moves to the fighters.
-            int index = inventoryIndex(new FFItem(itemName));
+            FFItem item = new FFItem(itemName);
+            int index = inventoryIndex(item);
             if (index != -1)
             {
                 myInventoryCount[index] += quantity;
                 return;
             }
-            myInventory.Add(new FFItem(itemName));
+            myInventory.Add(item);
             myInventoryCount.Add(quantity);
         }
 
